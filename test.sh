@@ -1,0 +1,24 @@
+#!/usr/bin/env bash
+# Builds Backend.sln and runs every test under Mono, on a virtual display.
+# Installs what is missing first (Debian packages), and stops what it started.
+set -euo pipefail
+cd "$(dirname "$0")"
+
+need=()
+command -v mono >/dev/null || need+=(mono-devel)
+command -v Xvfb >/dev/null || need+=(xvfb xauth)
+command -v xdotool >/dev/null || need+=(xdotool)
+if [ ${#need[@]} -gt 0 ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+fi
+
+work=$(mktemp -d)
+display=:$((100 + RANDOM % 100))
+Xvfb "$display" -screen 0 1280x1024x24 -nolisten tcp >"$work/xvfb.log" 2>&1 &
+xvfb=$!
+trap 'kill $xvfb 2>/dev/null; rm -rf "$work"' EXIT
+
+export DISPLAY=$display LANG=nl_NL.UTF-8 XDG_DATA_HOME=$work/data
+dotnet build Backend.sln -nologo -v q
+dotnet test Backend.sln --no-build -nologo
