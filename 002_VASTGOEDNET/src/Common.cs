@@ -155,6 +155,7 @@ namespace VASTGOED_NET
 
         public enum LabelResult
         {
+            Unknown = 0,
             Not_Requested = 0,
             Parameter_error = 1,
             Request_error = 2,
