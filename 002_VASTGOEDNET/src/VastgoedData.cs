@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.Common;
 using System.Data.OracleClient;
 using System.Data.SqlClient;
@@ -73,6 +74,12 @@ namespace VASTGOED_NET
         /// </summary>
         private DbCommand NieuwCommand(string pi_sSql, params object[] pi_waarden)
         {
+            // Under Mono, an OK button's DialogResult closes a modal dialog, and with it the
+            // connection, before the button's Click handler saves: the save opens it again.
+            if (_connection.State == ConnectionState.Closed)
+            {
+                _connection.Open();
+            }
             DbCommand command = _connection.CreateCommand();
             string[] namen = new string[pi_waarden.Length];
             for (int i = 0; i < pi_waarden.Length; i++)

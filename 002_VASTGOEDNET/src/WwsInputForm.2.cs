@@ -389,7 +389,10 @@ namespace VASTGOED_NET {
 			edAlgServiceKosten.Text = _wwsVelden.dWWS_HuidigeServiceKosten.ToString("N2");
 			edAlgStreefPerc.Text = _wwsVelden.dWWS_PercentageStreefHuur.ToString("N2");
 
-			dtAlgContractdatum.Value = _wwsVelden.dtContractdatum;
+			// DateTime.MinValue means no contract date was set, and lies before the picker's MinDate.
+			if (_wwsVelden.dtContractdatum != DateTime.MinValue) {
+				dtAlgContractdatum.Value = _wwsVelden.dtContractdatum;
+			}
 
 			edAlgWOZwaarde.Text = _wwsVelden.dWWS_WOZwaarde.ToString("N2");
 			// The WOZ year is only meaningful with a WOZ value; 0 means "no year", and new

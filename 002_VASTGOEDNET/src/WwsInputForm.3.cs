@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using _Data;
-using _Fuf;
 
 namespace VASTGOED_NET
 {

@@ -1,0 +1,33 @@
+using System;
+using System.Windows.Forms;
+
+namespace VASTGOED_NET.Example
+{
+    /// <summary>
+    /// Does the host program's part: creates the dialog named by the first argument with the
+    /// host's arguments, shows it and prints how it was closed.
+    /// </summary>
+    internal static class Program
+    {
+        private const string Gebruik =
+            "wws <talen.xml> <taal> <puntentabel> <connectionstring> <connectiontype> <woningid>";
+
+        [STAThread]
+        private static int Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Form dialoog;
+            if (args.Length == 7 && args[0] == "wws")
+            {
+                dialoog = new WwsInputForm(args[1], args[2], args[3], args[4], args[5], args[6]);
+            }
+            else
+            {
+                Console.Error.WriteLine("Gebruik: " + Gebruik);
+                return 2;
+            }
+            Console.WriteLine(dialoog.ShowDialog());
+            return 0;
+        }
+    }
+}
