@@ -10,7 +10,8 @@ namespace VASTGOED_NET.Example
     internal static class Program
     {
         private const string Gebruik =
-            "wws <talen.xml> <taal> <puntentabel> <connectionstring> <connectiontype> <woningid>";
+            "wws <talen.xml> <taal> <puntentabel> <connectionstring> <connectiontype> <woningid>\n" +
+            "  of: afmeld <talen.xml> <taal> <connectionstring> <connectiontype> <woningids>";
 
         [STAThread]
         private static int Main(string[] args)
@@ -20,6 +21,10 @@ namespace VASTGOED_NET.Example
             if (args.Length == 7 && args[0] == "wws")
             {
                 dialoog = new WwsInputForm(args[1], args[2], args[3], args[4], args[5], args[6]);
+            }
+            else if (args.Length == 6 && args[0] == "afmeld")
+            {
+                dialoog = new AfmeldgegevensForm(args[1], args[2], args[3], args[4], args[5]);
             }
             else
             {

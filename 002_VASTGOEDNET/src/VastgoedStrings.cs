@@ -756,7 +756,7 @@ namespace VASTGOED_NET
             //Deze vertalingen hoeven niet door een andere taal te gaan!
             _svgAfmKolNamen[i++] = "Afgemeld";
             _svgAfmKolNamen[i++] = "Naam";
-            _svgAfmKolNamen[i++] = "Staat";
+            _svgAfmKolNamen[i++] = "Straat";
             _svgAfmKolNamen[i++] = "Nummer";
             _svgAfmKolNamen[i++] = "Toevoeging";
             _svgAfmKolNamen[i++] = "Volgnr";

@@ -10,7 +10,8 @@ using Xunit;
 namespace Backend.Tests.VastgoedNet
 {
     /// <summary>
-    /// Runs the energy-label stand-in on the port of the tests' EpOnlineUrl, with one registered label.
+    /// Runs the energy-label stand-in on the port of the tests' EpOnlineUrl, with the example's
+    /// registered labels: woning 1 as stored, woning 2 with another EI, woning 3 unregistered.
     /// </summary>
     public sealed class LabelService : IDisposable
     {
@@ -19,12 +20,7 @@ namespace Backend.Tests.VastgoedNet
 
         public LabelService()
         {
-            string csv = Path.Combine(Desktop.NewFolder(), "labels.csv");
-            File.WriteAllLines(csv, new[]
-            {
-                "postcode;huisnummer;toevoeging;gebouwcode;afmeldnummer;energieindex;registratiedatum;opnamedatum",
-                "1234AB;5;A;;CERT-1;1.23;3/7/2015 2:05:09 PM;2/1/2015 10:00:00 AM"
-            });
+            string csv = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "labels.csv");
             _process = Desktop.Start("EpOnline.exe", Port + " \"" + csv + "\"", Path.GetTempPath());
             for (int i = 0; i < 100; i++)
             {
@@ -58,18 +54,18 @@ namespace Backend.Tests.VastgoedNet
         public void RegisteredAddressGivesItsLabel()
         {
             PandEnergieLabel label;
-            Assert.Equal(RequestLabel.LabelResult.Succes, Ask("1234AB", "5", "A", out label));
-            Assert.Equal("CERT-1", label.Afmeldnummer);
-            Assert.Equal(1.23m, label.PandVanMeting_energieprestatieindex);
-            Assert.Equal("3/7/2015 2:05:09 PM", label.Pand_registratiedatum);
-            Assert.Equal("2/1/2015 10:00:00 AM", label.PandVanMeting_opnamedatum);
+            Assert.Equal(RequestLabel.LabelResult.Succes, Ask("1234AB", "3", "A", out label));
+            Assert.Equal("CERT-1002", label.Afmeldnummer);
+            Assert.Equal(1.95m, label.PandVanMeting_energieprestatieindex);
+            Assert.Equal("3/1/2012 11:00:00 AM", label.Pand_registratiedatum);
+            Assert.Equal("2/15/2012 10:00:00 AM", label.PandVanMeting_opnamedatum);
         }
 
         [Fact]
         public void UnknownAddressGivesLabelNotFound()
         {
             PandEnergieLabel label;
-            Assert.Equal(RequestLabel.LabelResult.Label_not_found, Ask("1234AB", "5", "", out label));
+            Assert.Equal(RequestLabel.LabelResult.Label_not_found, Ask("1234AB", "3", "", out label));
             Assert.Null(label);
         }
 
@@ -77,7 +73,7 @@ namespace Backend.Tests.VastgoedNet
         public void EmptyPostcodeIsAParameterError()
         {
             PandEnergieLabel label;
-            Assert.Equal(RequestLabel.LabelResult.Parameter_error, Ask("", "5", "A", out label));
+            Assert.Equal(RequestLabel.LabelResult.Parameter_error, Ask("", "3", "A", out label));
             Assert.Null(label.Afmeldnummer);
         }
     }
