@@ -11,7 +11,8 @@ namespace VASTGOED_NET.Example
     {
         private const string Gebruik =
             "wws <talen.xml> <taal> <puntentabel> <connectionstring> <connectiontype> <woningid>\n" +
-            "  of: afmeld <talen.xml> <taal> <connectionstring> <connectiontype> <woningids>";
+            "  of: afmeld <talen.xml> <taal> <connectionstring> <connectiontype> <woningids>\n" +
+            "  of: koppel <talen.xml> <taal> <connectionstring> <connectiontype> <projectid> <rechten>";
 
         [STAThread]
         private static int Main(string[] args)
@@ -25,6 +26,10 @@ namespace VASTGOED_NET.Example
             else if (args.Length == 6 && args[0] == "afmeld")
             {
                 dialoog = new AfmeldgegevensForm(args[1], args[2], args[3], args[4], args[5]);
+            }
+            else if (args.Length == 7 && args[0] == "koppel")
+            {
+                dialoog = new WoonlastenProfielComplexForm(args[1], args[2], DataKlasse.DK_WWS, args[3], args[4], args[5], args[6]);
             }
             else
             {

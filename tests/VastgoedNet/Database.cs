@@ -13,7 +13,10 @@ namespace Backend.Tests.VastgoedNet
         internal static readonly string ConnectionString =
             Environment.GetEnvironmentVariable("VASTGOED_TEST_DB") ?? "Server=127.0.0.1;Port=3307;Database=vastgoed;User ID=vastgoed;Password=vastgoed";
 
-        private static readonly string[] Tables = { "WWS", "ICBS_INSITU", "WONING", "WWS_PUNTEN" };
+        private static readonly string[] Tables =
+        {
+            "WWS", "ICBS_INSITU", "WONING", "WWS_PUNTEN", "COMPLEX_WOONLASTENPROFIEL", "WOONLASTENPROFIEL_PERSOON", "WOONLASTENPROFIEL", "COMPLEX"
+        };
 
         internal static void Reset()
         {
