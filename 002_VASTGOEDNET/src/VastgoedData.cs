@@ -14,13 +14,11 @@ namespace VASTGOED_NET
     /// </summary>
     public partial class VastgoedData
     {
-        private readonly DataKlasse _dataKlasse;
         private DbConnection _connection;
         private SqlConnectionType _connectionType;
 
         public VastgoedData(DataKlasse pi_dataKlasse, VastgoedStrings pi_strings)
         {
-            _dataKlasse = pi_dataKlasse;
             Vertaling = pi_strings;
         }
 
