@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using VASTGOED_NET;
 using VASTGOED_NET.Common;
@@ -17,6 +18,8 @@ namespace Backend.Tests.VastgoedNet
     /// </summary>
     public class WoonlastenTests
     {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
         public WoonlastenTests()
         {
             Database.Reset();
@@ -78,6 +81,13 @@ namespace Backend.Tests.VastgoedNet
             Assert.Equal(new[] { "Alleenstaande oudere", "Gezin met kinderen", "Starters" }, Names(hoofd));
             Assert.Equal(new[] { "Centrum", "Kerkbuurt", "Noord" }, Names(selectie));
 
+            // A profiel's tooltip shows its data (Mono's grid does not ask for it by itself).
+            var tip = (DataGridViewCellToolTipTextNeededEventArgs)Activator.CreateInstance(typeof(DataGridViewCellToolTipTextNeededEventArgs), Private, null, new object[] { "", 1, 1 }, null);
+            form.GetType().GetMethod("DataGridView_CellToolTipTextNeeded", Private).Invoke(form, new object[] { hoofd, tip });
+            Assert.Contains("Besteedbaar inkomen\t: tot 2400 euro/maand", tip.ToolTipText);
+            Assert.Contains("Aantal personen\t\t: 4", tip.ToolTipText);
+            Assert.Contains("Partner aanwezig\t\t: ja", tip.ToolTipText);
+
             selectie.Rows[0].Selected = true;
             selectie.Rows[2].Selected = true;
             Find<Button>(form, "koppelButton").PerformClick();
@@ -86,7 +96,7 @@ namespace Backend.Tests.VastgoedNet
             Assert.Equal(new[] { "Centrum", "Noord" }, Names(gekoppeld));
 
             // The complexen view, reached through the button cell of a coupled complex.
-            form.GetType().GetMethod("KoppelGeselecteerdDataGridView_CellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+            form.GetType().GetMethod("KoppelGeselecteerdDataGridView_CellClick", Private)
                 .Invoke(form, new object[] { gekoppeld, new DataGridViewCellEventArgs(0, 1) });
             Assert.True(Find<RadioButton>(form, "complexenRadioButton").Checked);
             Assert.Equal("Noord", hoofd.SelectedRows[0].Cells["Naam"].Value);
@@ -117,7 +127,7 @@ namespace Backend.Tests.VastgoedNet
         public void ImportReplacesTheCouplingsOfKnownComplexenAndListsEachMessage()
         {
             var screen = OpenScreen("010");
-            var data = (VastgoedData)typeof(VastgoedFormWithConnection).GetProperty("VastgoedDataObject", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen);
+            var data = (VastgoedData)typeof(VastgoedFormWithConnection).GetProperty("VastgoedDataObject", Private).GetValue(screen);
             Database.Execute("INSERT INTO COMPLEX_WOONLASTENPROFIEL (COMPLEX_ID, PROFIEL_ID) SELECT ID, 1 FROM COMPLEX WHERE NUMMER IN ('100', '300')");
             string csv = Path.Combine(Desktop.NewFolder(), "import.csv");
             File.WriteAllLines(csv, new[] { "complex;profielen", "100;2;3;2;x", "200;1", "100;1", "999;1", "300;9" });
