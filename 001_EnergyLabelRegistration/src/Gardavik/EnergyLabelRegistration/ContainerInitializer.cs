@@ -44,7 +44,6 @@ namespace Gardavik.EnergyLabelRegistration
             {
                 UserSettings.Default.Upgrade();
                 UserSettings.Default.CallUpgrade = false;
-                UserSettings.Default.GuiCulture = "nl";
                 UserSettings.Default.Shadow = false;
             }
 
