@@ -304,8 +304,20 @@ namespace VASTGOED_NET
                     PandEnergieLabel label;
                     // An abort stops before this row's request, so this row and later rows get no
                     // result stored.
-                    RequestLabel.LabelResult eResult = webservice.LabelOpvragen(out label);
-                    lock (dataGridView1)
+                    RequestLabel.LabelResult eResult;
+                    try
+                    {
+                        eResult = webservice.LabelOpvragen(out label);
+                    }
+                    catch (Exception)
+                    {
+                        // LabelOpvragen has shown the failure; the row counts as a request error
+                        // and the next rows are still asked.
+                        eResult = RequestLabel.LabelResult.Request_error;
+                        label = null;
+                    }
+                    // The grid is written on its own thread, which paints and reads it.
+                    dataGridView1.Invoke((MethodInvoker)delegate
                     {
                         _results[iStep-1] = eResult;
 
@@ -361,7 +373,7 @@ namespace VASTGOED_NET
                             row.Cells[(int)AfmeldKolom.Afmelddatum_ANL ].Value = "--";
                             row.Cells[(int)AfmeldKolom.Opnamedatum_ANL ].Value = "--";
                         }
-                    }
+                    });
                 }
             }
             catch (System.Threading.ThreadAbortException) { }
@@ -457,7 +469,11 @@ namespace VASTGOED_NET
             }
             catch (System.Threading.ThreadAbortException) { }
             catch (System.Threading.ThreadInterruptedException) { }
-            catch { }
+            catch (Exception exc)
+            {
+                // The file could not be written, or not completely: the user is told why.
+                MessageBox.Show(exc.Message, "ExportNaarCSV", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 if (progress != null)
@@ -580,14 +596,16 @@ namespace VASTGOED_NET
 
         /// <summary>
         /// Expects text such as "3/7/2015 2:05:09 PM", which gives "07-03-2015"; the time part is
-        /// dropped. Text in any other layout throws, and the worker's catch then ends the whole
-        /// query loop.
+        /// dropped. Text in any other layout is returned as it is, and is then compared as the
+        /// date it reads as in the current culture.
         /// </summary>
         private string ConverteerDatum(string sDatumStr)
         {
             // parse whole date into datetime
-            DateTime oDt = DateTime.ParseExact(sDatumStr, "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture).Date;
-            return oDt.ToString("dd-MM-yyyy");
+            DateTime oDt;
+            if (!DateTime.TryParseExact(sDatumStr, "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture, DateTimeStyles.None, out oDt))
+                return sDatumStr;
+            return oDt.Date.ToString("dd-MM-yyyy");
         }
         //**************************************************************************************
         /// <summary>Display discrepancies in datagrid</summary>

@@ -665,8 +665,8 @@ namespace VASTGOED_NET
             _svgWwsTextPointsTotal = pi_tTaal.HaalVertaling(46, 145);
             _svgWwsTitleReadDBErr = pi_tTaal.HaalVertaling(46, 146);
             _svgWwsTextReadDBErr = pi_tTaal.HaalVertaling(46, 147);
-            _svgWwsTitleReadPuntenDBErr = pi_tTaal.HaalVertaling(46, 146);
-            _svgWwsTextReadPuntenDBErr = pi_tTaal.HaalVertaling(46, 147);
+            _svgWwsTitleReadPuntenDBErr = pi_tTaal.HaalVertaling(46, 148);
+            _svgWwsTextReadPuntenDBErr = pi_tTaal.HaalVertaling(46, 149);
             _svgWwsTitleReadWoningDBErr = pi_tTaal.HaalVertaling(46, 150);
             _svgWwsTextReadWoningDBErr = pi_tTaal.HaalVertaling(46, 151);
             _svgWwsTitleNotSaved = pi_tTaal.HaalVertaling(46, 152);

@@ -138,20 +138,19 @@ namespace VASTGOED_NET
                     // Environment.NewLine.
                     e.ToolTipText = String.Format("Nummer\t\t: {0}{1}", woonLastenProfiel.Nummer, newline);
                     e.ToolTipText += String.Format("Naam\t\t\t: {0}{1}", woonLastenProfiel.Naam, newline);
-                    // The InkomenskwartielId and OpleidingId values are read with .Value, so a
-                    // profile with either id null throws here. The ids are cast straight to their
-                    // enums.
-                    var inkomenskwartiel = EnumHelper.GetEnumDescription((Inkomenskwartiel)woonLastenProfiel.InkomenskwartielId.Value);
+                    // The ids are cast straight to their enums; an id that is not set shows as an
+                    // empty value.
+                    var inkomenskwartiel = woonLastenProfiel.InkomenskwartielId.HasValue ? EnumHelper.GetEnumDescription((Inkomenskwartiel)woonLastenProfiel.InkomenskwartielId.Value) : string.Empty;
                     e.ToolTipText += String.Format("Besteedbaar inkomen\t: {0}{1}", inkomenskwartiel, newline);
-                    var opleiding = EnumHelper.GetEnumDescription((Opleiding)woonLastenProfiel.OpleidingId.Value);
+                    var opleiding = woonLastenProfiel.OpleidingId.HasValue ? EnumHelper.GetEnumDescription((Opleiding)woonLastenProfiel.OpleidingId.Value) : string.Empty;
                     e.ToolTipText += String.Format("Opleiding\t\t: {0}{1}", opleiding, newline);
                     var personen = string.Format("Aantal personen\t\t: {0}{1}", woonLastenProfiel.PersonenInHuishouding.Count, newline);
                     // Each person in the household adds one indented line under the count with
                     // their age category.
                     foreach (var leeftijdscategorieId in woonLastenProfiel.PersonenInHuishouding)
                     {
-                        var leeftijdscategorie = (Leeftijdscategorie) leeftijdscategorieId.Value;
-                        personen += String.Format("\t\t\t  {0}{1}", EnumHelper.GetEnumDescription(leeftijdscategorie), newline);
+                        var leeftijdscategorie = leeftijdscategorieId.HasValue ? EnumHelper.GetEnumDescription((Leeftijdscategorie) leeftijdscategorieId.Value) : string.Empty;
+                        personen += String.Format("\t\t\t  {0}{1}", leeftijdscategorie, newline);
                     }
                     e.ToolTipText += personen;
                     var partnerAanwezig = woonLastenProfiel.IsPartnerAanwezig ? "ja" : "nee";
@@ -170,6 +169,7 @@ namespace VASTGOED_NET
             // screen.
             var woonlastenProfielComplexImportForm = new WoonlastenProfielComplexImportForm(VastgoedDataObject, projectId, wijzigenWoonlastenProfielToegestaan);
             woonlastenProfielComplexImportForm.ShowDialog();
+            woonlastenProfielComplexImportForm.Dispose();
         }
 
         #region Alle code voor het functioneel schip

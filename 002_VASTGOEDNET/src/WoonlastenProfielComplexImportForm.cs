@@ -81,7 +81,7 @@ namespace VASTGOED_NET
             {
                 dialog.Filter = @"csv bestanden|*.csv|Alle bestanden|*.*";
                 dialog.FileName = this.bestandsnaamTextBox.Text;
-                this.bestandsnaamNietOpgegevenLabel.Visible = true;
+                this.bestandsnaamNietOpgegevenLabel.Visible = string.IsNullOrEmpty(this.bestandsnaamTextBox.Text);
 
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
@@ -118,6 +118,7 @@ namespace VASTGOED_NET
 
             if (!File.Exists(this.bestandsnaamTextBox.Text))
             {
+                MessageBox.Show(string.Format(@"Het bestand '{0}' bestaat niet.", this.bestandsnaamTextBox.Text), @"Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -148,7 +149,9 @@ namespace VASTGOED_NET
                     {
                         // Eerste kolom bevat de tekst met het complexnummer. Kijk eerst of dat complex al eerder aangetroffen is.
                         string complexnummer = string.Empty;
-                        bool complexnummerGevonden = false;
+                        // A row whose first column is empty counts for the complex ''; a second
+                        // such row is reported as a double like any other complex.
+                        bool complexnummerGevonden = woonlastenProfielnummersPerComplexnummer.ContainsKey(complexnummer);
                         List<int> profielnummerLijst = new List<int>();
                         StringBuilder oudeWaarden = new StringBuilder();
 

@@ -31,14 +31,15 @@ namespace VASTGOED_NET
             // at a time.
             edWWS1_TotaalPunten.ReadOnly = b;
             if (b) {
-                // Removing a handler that is not attached is a no-op in .NET, so the paired += /
-                // -= calls can run on every toggle without stacking as long as the state
-                // alternates.
+                // Removing a handler that is not attached is a no-op in .NET, so removing each
+                // handler before adding it keeps it attached once, however often this runs.
+                edWWS1_TotaalPunten.TextChanged -= TotaalPunten_Changed;
                 edWWS1_TotaalPunten.TextChanged += TotaalPunten_Changed;
                 edWWS1_TotaalPunten.Validated -= TotaalPunten_Validated;
             }
             else {
                 edWWS1_TotaalPunten.TextChanged -= TotaalPunten_Changed;
+                edWWS1_TotaalPunten.Validated -= TotaalPunten_Validated;
                 edWWS1_TotaalPunten.Validated += TotaalPunten_Validated;
             }
         }
@@ -165,11 +166,13 @@ namespace VASTGOED_NET
             edWWS2_SubTotPunten.Enabled = b;
             edWWS2_Totaal.ReadOnly = b;
             if (b) {
+                edWWS2_Totaal.TextChanged -= TotaalPunten_Changed;
                 edWWS2_Totaal.TextChanged += TotaalPunten_Changed;
                 edWWS2_Totaal.Validated -= TotaalPunten_Validated;
             }
             else {
                 edWWS2_Totaal.TextChanged -= TotaalPunten_Changed;
+                edWWS2_Totaal.Validated -= TotaalPunten_Validated;
                 edWWS2_Totaal.Validated += TotaalPunten_Validated;
             }
         }
@@ -329,15 +332,19 @@ namespace VASTGOED_NET
             edWWS3_TotaalOud.ReadOnly = b;
             edWWS3_TotaalNieuw.ReadOnly = b;
             if (b) {
+                edWWS3_TotaalOud.TextChanged -= TotaalPunten_Changed;
                 edWWS3_TotaalOud.TextChanged += TotaalPunten_Changed;
                 edWWS3_TotaalOud.Validated -= TotaalPunten_Validated;
+                edWWS3_TotaalNieuw.TextChanged -= TotaalPunten_Changed;
                 edWWS3_TotaalNieuw.TextChanged += TotaalPunten_Changed;
                 edWWS3_TotaalNieuw.Validated -= TotaalPunten_Validated;
             }
             else {
                 edWWS3_TotaalOud.TextChanged -= TotaalPunten_Changed;
+                edWWS3_TotaalOud.Validated -= TotaalPunten_Validated;
                 edWWS3_TotaalOud.Validated += TotaalPunten_Validated;
                 edWWS3_TotaalNieuw.TextChanged -= TotaalPunten_Changed;
+                edWWS3_TotaalNieuw.Validated -= TotaalPunten_Validated;
                 edWWS3_TotaalNieuw.Validated += TotaalPunten_Validated;
             }
         }
@@ -493,11 +500,13 @@ namespace VASTGOED_NET
             chWWS4_Gevel.Enabled = b;
             edWWS4_IsolatiePunten.Enabled = b;
             if (b) {
+                edWWS4_TotaalOud.TextChanged -= TotaalPunten_Changed;
                 edWWS4_TotaalOud.TextChanged += TotaalPunten_Changed;
                 edWWS4_TotaalOud.Validated -= TotaalPunten_Validated;
             }
             else {
                 edWWS4_TotaalOud.TextChanged -= TotaalPunten_Changed;
+                edWWS4_TotaalOud.Validated -= TotaalPunten_Validated;
                 edWWS4_TotaalOud.Validated += TotaalPunten_Validated;
             }
 
@@ -505,8 +514,8 @@ namespace VASTGOED_NET
             // The new total is always computed from the label, so it stays read-only whatever the
             // details checkbox says.
             edWWS4_TotaalNieuw.ReadOnly = true;
-            // This subscribes on every call with no matching removal, so each toggle of the
-            // details checkbox adds one more handler call per text change.
+            // Removed first, so that however often this runs the handler is attached once.
+            edWWS4_TotaalNieuw.TextChanged -= TotaalPunten_Changed;
             edWWS4_TotaalNieuw.TextChanged += TotaalPunten_Changed;
         }
 
@@ -668,11 +677,13 @@ namespace VASTGOED_NET
             edWWS5_ExtraKwalPunten.Enabled = b;
             edWWS5_Totaal.ReadOnly = b;
             if (b) {
+                edWWS5_Totaal.TextChanged -= TotaalPunten_Changed;
                 edWWS5_Totaal.TextChanged += TotaalPunten_Changed;
                 edWWS5_Totaal.Validated -= TotaalPunten_Validated;
             }
             else {
                 edWWS5_Totaal.TextChanged -= TotaalPunten_Changed;
+                edWWS5_Totaal.Validated -= TotaalPunten_Validated;
                 edWWS5_Totaal.Validated += TotaalPunten_Validated;
             }
         }

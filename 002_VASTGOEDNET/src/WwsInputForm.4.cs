@@ -83,8 +83,8 @@ namespace VASTGOED_NET
         /// <summary>
         /// In detail mode the total is read-only and recalculated, and its TextChanged is routed to
         /// TotaalPunten_Changed. In manual mode the total can be edited and is checked on Validated
-        /// instead. The handlers are moved on every call, so this switch must stay in step with the
-        /// checkbox.
+        /// instead. The handlers are moved on every call, each removed before it is added, so each
+        /// is attached at most once.
         /// </summary>
         private void EnableDisablePunt6()
         {
@@ -103,12 +103,14 @@ namespace VASTGOED_NET
             edWWS6_Totaal.ReadOnly = bEnabled;
             if (bEnabled)
             {
+                edWWS6_Totaal.TextChanged -= new System.EventHandler(this.TotaalPunten_Changed);
                 edWWS6_Totaal.TextChanged += new System.EventHandler(this.TotaalPunten_Changed);
                 edWWS6_Totaal.Validated -= new System.EventHandler(this.TotaalPunten_Validated);
             }
             else
             {
                 edWWS6_Totaal.TextChanged -= new System.EventHandler(this.TotaalPunten_Changed);
+                edWWS6_Totaal.Validated -= new System.EventHandler(this.TotaalPunten_Validated);
                 edWWS6_Totaal.Validated += new System.EventHandler(this.TotaalPunten_Validated);
             }
         }
@@ -349,12 +351,14 @@ namespace VASTGOED_NET
             ShowHidePunt7();
             if (bEnabled)
             {
+                edWWS7_Totaal.TextChanged -= new System.EventHandler(this.TotaalPunten_Changed);
                 edWWS7_Totaal.TextChanged += new System.EventHandler(this.TotaalPunten_Changed);
                 edWWS7_Totaal.Validated -= new System.EventHandler(this.TotaalPunten_Validated);
             }
             else
             {
                 edWWS7_Totaal.TextChanged -= new System.EventHandler(this.TotaalPunten_Changed);
+                edWWS7_Totaal.Validated -= new System.EventHandler(this.TotaalPunten_Validated);
                 edWWS7_Totaal.Validated += new System.EventHandler(this.TotaalPunten_Validated);
             }
         }

@@ -26,12 +26,14 @@ namespace VASTGOED_NET
             // attached does nothing, so the swap is harmless on the first call.
             if (bAanpassen)
             {
+                edWWS8_Totaal.TextChanged -= TotaalPunten_Changed;
                 edWWS8_Totaal.TextChanged += TotaalPunten_Changed;
                 edWWS8_Totaal.Validated -= TotaalPunten_Validated;
             }
             else
             {
                 edWWS8_Totaal.TextChanged -= TotaalPunten_Changed;
+                edWWS8_Totaal.Validated -= TotaalPunten_Validated;
                 edWWS8_Totaal.Validated += TotaalPunten_Validated;
             }
         }

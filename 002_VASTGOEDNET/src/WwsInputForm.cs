@@ -475,13 +475,14 @@ namespace VASTGOED_NET
 
         private void WwsInputForm_Load(object sender, System.EventArgs e)
         {
-            // A failed read sets Abort and calls Close, but the method keeps running. The woning
-            // read and the Init calls below still execute on a form that is already closing.
+            // A failed read sets Abort, calls Close and returns, so nothing further runs on a form
+            // that is already closing.
             if (!_Data.GetWwsData(_iWoningID, ref _wwsVelden))
             {
                 MessageBox.Show(_Data.Vertaling.strvgWwsTextReadDBErr, _Data.Vertaling.strvgWwsTitleReadDBErr, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 DialogResult = DialogResult.Abort;
                 this.Close();
+                return;
             }
             
             // The woning data is read separately from the points data, and a failure here is
@@ -491,6 +492,7 @@ namespace VASTGOED_NET
                 MessageBox.Show(_Data.Vertaling.strvgWwsTextReadWoningDBErr, _Data.Vertaling.strvgWwsTitleReadWoningDBErr, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 DialogResult = DialogResult.Abort;
                 this.Close();
+                return;
             }
             
             // Section 4 is initialised after 5 through 8 rather than in number order. The final

@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using VASTGOED_NET;
+using VASTGOED_NET.SN;
 using Xunit;
 
 namespace Backend.Tests.VastgoedNet
@@ -49,17 +52,25 @@ namespace Backend.Tests.VastgoedNet
 
         /// <summary>
         /// Runs one of the dialog's worker procedures on its own thread with a shown progress
-        /// window, as the dialog does, and waits for it.
+        /// window, as the dialog does, and waits for it. Message boxes with the given title are
+        /// answered with Return; the number of them is returned.
         /// </summary>
-        private static void RunWorker(Form form, string procedure, ProgressWindow progress)
+        private static int RunWorker(Form form, string procedure, ProgressWindow progress, string messageTitle = null)
         {
+            var messages = new HashSet<string>();
             var worker = new Thread(() => typeof(AfmeldgegevensForm).GetMethod(procedure, Private).Invoke(form, new object[] { progress }));
             worker.Start();
             while (worker.IsAlive)
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
+                foreach (string window in messageTitle == null ? new string[0] : Desktop.XDoTool("search --name \"^" + messageTitle + "$\""))
+                {
+                    Desktop.XDoTool("key --window " + window + " Return");
+                    messages.Add(window);
+                }
             }
+            return messages.Count;
         }
 
         [Fact]
@@ -82,6 +93,48 @@ namespace Backend.Tests.VastgoedNet
         }
 
         [Fact]
+        public void QueryWritesTheGridOnItsOwnThread()
+        {
+            var form = OpenQueried();
+            var threads = new List<int>();
+            Grid(form).CellValueChanged += (sender, e) => threads.Add(Thread.CurrentThread.ManagedThreadId);
+            var progress = new ProgressWindow();
+            progress.Show();
+            RunWorker(form, "OpvragenThreadProc", progress);
+
+            Assert.NotEmpty(threads);
+            Assert.All(threads, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id));
+            form.Close();
+        }
+
+        [Fact]
+        public void UnreachableServiceMarksEveryRowAsAnError()
+        {
+            var form = OpenQueried();
+            object webservice = typeof(AfmeldgegevensForm).GetField("webservice", Private).GetValue(form);
+            var port = (EpbdOpvragenPandEnergieLabelPort)typeof(RequestLabel).GetField("opvragen", Private).GetValue(webservice);
+            port.Url = "http://127.0.0.1:1/";
+            var progress = new ProgressWindow();
+            progress.Show();
+
+            Assert.Equal(3, RunWorker(form, "OpvragenThreadProc", progress, "WebServiceRequest"));
+            Assert.Equal(3, typeof(AfmeldgegevensForm).GetField("_iAantalFouten", Private).GetValue(form));
+            Assert.All(Grid(form).Rows.Cast<DataGridViewRow>(), row => Assert.Equal("err", row.Cells[(int)AfmeldgegevensForm.AfmeldKolom.Certificaat_ANL].Value));
+            form.Close();
+        }
+
+        [Fact]
+        public void ServiceDateInAnotherLayoutIsKeptAsItCame()
+        {
+            using (var form = new AfmeldgegevensForm(LibraryTests.TalenXml, "nl", Database.ConnectionString, "0", ""))
+            {
+                MethodInfo converteer = typeof(AfmeldgegevensForm).GetMethod("ConverteerDatum", Private);
+                Assert.Equal("07-03-2015", converteer.Invoke(form, new object[] { "3/7/2015 2:05:09 PM" }));
+                Assert.Equal("2015-03-07", converteer.Invoke(form, new object[] { "2015-03-07" }));
+            }
+        }
+
+        [Fact]
         public void ExportWritesAHeaderAndALinePerWoning()
         {
             var form = OpenQueried();
@@ -97,6 +150,14 @@ namespace Backend.Tests.VastgoedNet
             Assert.Equal("True;Woning 2;Dorpsstraat;3;A;;1234AB;Ons Dorp;CERT-1002;CERT-1002;1,85;1,95;01-03-2012;01-03-2012;15-02-2012;15-02-2012;", lines[2]);
             Assert.Equal("False;Woning 3;Kerkweg;12;;;1234AC;Ons Dorp;;;;;;;;;", lines[3]);
             Assert.False(progress.Visible);
+
+            // A file that cannot be written is not taken for a finished export.
+            string unwritable = Path.Combine(Desktop.NewFolder(), "missing", "afmeld.csv");
+            typeof(AfmeldgegevensForm).GetField("_sExportFilename", Private).SetValue(form, unwritable);
+            progress = new ProgressWindow();
+            progress.Show();
+            Assert.Equal(1, RunWorker(form, "ExportThreadProc", progress, "ExportNaarCSV"));
+            Assert.False(File.Exists(unwritable));
             form.Close();
         }
 

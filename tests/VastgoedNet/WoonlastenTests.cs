@@ -48,8 +48,8 @@ namespace Backend.Tests.VastgoedNet
         }
 
         /// <summary>
-        /// Runs the action and answers each modal dialog it opens: the button Yes or Sluiten is
-        /// clicked, after the dialog's text boxes are read.
+        /// Runs the action and answers each modal dialog it opens: the button Yes, OK or Sluiten
+        /// is clicked, after the dialog's text boxes are read.
         /// </summary>
         private static List<string> AnswerDialogs(Action action)
         {
@@ -62,7 +62,7 @@ namespace Backend.Tests.VastgoedNet
                     {
                         var controls = dialog.Controls.Cast<Control>().ToList();
                         texts.AddRange(controls.OfType<TextBox>().Select(box => box.Text));
-                        controls.OfType<Button>().First(button => button.Text.Replace("&", "") == "Yes" || button.Text == "Sluiten").PerformClick();
+                        controls.OfType<Button>().First(button => new[] { "Yes", "OK", "Sluiten" }.Contains(button.Text.Replace("&", ""))).PerformClick();
                     }
                 };
                 timer.Start();
@@ -74,6 +74,7 @@ namespace Backend.Tests.VastgoedNet
         [Fact]
         public void CoupleAndUncoupleBothWays()
         {
+            Database.Execute("UPDATE WOONLASTENPROFIEL SET OPLEIDING_ID = NULL WHERE NUMMER = 3");
             var form = OpenScreen("010");
             var hoofd = Find<DataGridView>(form, "hoofdSelectieDataGridView");
             var selectie = Find<DataGridView>(form, "koppelSelectieDataGridView");
@@ -87,6 +88,10 @@ namespace Backend.Tests.VastgoedNet
             Assert.Contains("Besteedbaar inkomen\t: tot 2400 euro/maand", tip.ToolTipText);
             Assert.Contains("Aantal personen\t\t: 4", tip.ToolTipText);
             Assert.Contains("Partner aanwezig\t\t: ja", tip.ToolTipText);
+            // A profiel whose opleiding is not set shows it empty.
+            tip = (DataGridViewCellToolTipTextNeededEventArgs)Activator.CreateInstance(typeof(DataGridViewCellToolTipTextNeededEventArgs), Private, null, new object[] { "", 2, 1 }, null);
+            form.GetType().GetMethod("DataGridView_CellToolTipTextNeeded", Private).Invoke(form, new object[] { hoofd, tip });
+            Assert.Contains("Opleiding\t\t: " + Environment.NewLine, tip.ToolTipText);
 
             selectie.Rows[0].Selected = true;
             selectie.Rows[2].Selected = true;
@@ -130,7 +135,7 @@ namespace Backend.Tests.VastgoedNet
             var data = (VastgoedData)typeof(VastgoedFormWithConnection).GetProperty("VastgoedDataObject", Private).GetValue(screen);
             Database.Execute("INSERT INTO COMPLEX_WOONLASTENPROFIEL (COMPLEX_ID, PROFIEL_ID) SELECT ID, 1 FROM COMPLEX WHERE NUMMER IN ('100', '300')");
             string csv = Path.Combine(Desktop.NewFolder(), "import.csv");
-            File.WriteAllLines(csv, new[] { "complex;profielen", "100;2;3;2;x", "200;1", "100;1", "999;1", "300;9" });
+            File.WriteAllLines(csv, new[] { "complex;profielen", "100;2;3;2;x", "200;1", "100;1", "999;1", "300;9", ";1", " ;2" });
 
             var import = new WoonlastenProfielComplexImportForm(data, 1, true);
             import.Show();
@@ -144,6 +149,8 @@ namespace Backend.Tests.VastgoedNet
             Assert.Contains("'x' voor complex '100' is niet geldig", meldingen);
             Assert.Contains("Het complex '100' is dubbel", meldingen);
             Assert.Contains("Het complex '999' bestaat niet", meldingen);
+            Assert.Contains("Het complex '' bestaat niet", meldingen);
+            Assert.Contains("Het complex '' is dubbel. De volgende woonlastenprofielnummers zijn niet gekoppeld: 2", meldingen);
             Assert.Contains("profielnummer '9' dat opgegeven is bij complex '300' bestaat niet", meldingen);
             import.Close();
             screen.Close();
