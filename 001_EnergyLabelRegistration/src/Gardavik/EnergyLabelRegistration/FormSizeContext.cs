@@ -36,11 +36,11 @@ namespace Gardavik.EnergyLabelRegistration
             // Any form within 20 pixels on both axes shifts the new form 20 pixels right and down;
             // one shift may land it near another form, which is checked in turn only if it comes
             // later in the list.
-            foreach (var formMain in _forms)
+            foreach (var addedForm in _forms)
             {
-                if (Math.Abs(formMain.Location.X - form.Location.X) < 20)
+                if (Math.Abs(addedForm.Location.X - form.Location.X) < 20)
                 {
-                    if (Math.Abs(formMain.Location.Y - form.Location.Y) < 20)
+                    if (Math.Abs(addedForm.Location.Y - form.Location.Y) < 20)
                     {
                         form.Location = new Point(form.Location.X+20,form.Location.Y+20);
                     }
@@ -107,17 +107,17 @@ namespace Gardavik.EnergyLabelRegistration
             if (form != null && form.WindowState == FormWindowState.Maximized)
             {
                 // check if current location screen will cause an index change at restore
-                var point = new Point(form.DesktopBounds.Left + form.DesktopBounds.Width / 2,
-                                      form.DesktopBounds.Top + form.DesktopBounds.Height / 2);
-                var point2 = new Point(form.RestoreBounds.Left + form.RestoreBounds.Width / 2,
-                                       form.RestoreBounds.Top + form.RestoreBounds.Height / 2);
-                Screen screen = Screen.FromPoint(point);
-                Screen screen2 = Screen.FromPoint(point2);
-                if (screen.DeviceName != screen2.DeviceName)
+                var center = new Point(form.DesktopBounds.Left + form.DesktopBounds.Width / 2,
+                                       form.DesktopBounds.Top + form.DesktopBounds.Height / 2);
+                var restoreCenter = new Point(form.RestoreBounds.Left + form.RestoreBounds.Width / 2,
+                                              form.RestoreBounds.Top + form.RestoreBounds.Height / 2);
+                Screen screen = Screen.FromPoint(center);
+                Screen restoreScreen = Screen.FromPoint(restoreCenter);
+                if (screen.DeviceName != restoreScreen.DeviceName)
                 {
                     _newRestoredLocation = form.RestoreBounds.Location;
-                    int dx = screen.Bounds.Location.X - screen2.Bounds.Location.X;
-                    int dy = screen.Bounds.Location.Y - screen2.Bounds.Location.Y;
+                    int dx = screen.Bounds.Location.X - restoreScreen.Bounds.Location.X;
+                    int dy = screen.Bounds.Location.Y - restoreScreen.Bounds.Location.Y;
                     _newRestoredLocation.Offset(dx, dy);
                     return;
                 }

@@ -22,7 +22,7 @@ namespace Gardavik.EnergyLabelRegistration
              
             // Settings and culture are set before the controller runs, so the main form is built
             // with the chosen language.
-            BootsTrapContainer();                                                          
+            BootstrapContainer();                                                          
              
             string[] commandParameters = Environment.GetCommandLineArgs();
             var controller = new SingleInstanceController();
@@ -30,16 +30,16 @@ namespace Gardavik.EnergyLabelRegistration
             
         }
 
-        private static void BootsTrapContainer()
+        private static void BootstrapContainer()
         {
             var containerInitializer = new ContainerInitializer(ServiceLocator.Container);
             try
             {
                 containerInitializer.Initialize();
             }
-            catch (Exception p)
+            catch (Exception ex)
             {
-                SingleInstanceController.HandleUnhandledException(p);
+                SingleInstanceController.HandleUnhandledException(ex);
                 // A failed setup shows the error and ends with exit code 1 without opening any
                 // window.
                 Environment.Exit(1);

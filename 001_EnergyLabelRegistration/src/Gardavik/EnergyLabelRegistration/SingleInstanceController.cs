@@ -70,7 +70,7 @@ namespace Gardavik.EnergyLabelRegistration
             }
             finally
             {
-                System.Windows.Forms.Application.Exit();
+                Application.Exit();
             }
         }
 
@@ -98,9 +98,7 @@ namespace Gardavik.EnergyLabelRegistration
         {
             try
             {
-                var ex = e.ExceptionObject as Exception;
-
-                HandleUnhandledException(ex);
+                HandleUnhandledException(e.ExceptionObject as Exception);
             }
             catch
             {
@@ -109,7 +107,7 @@ namespace Gardavik.EnergyLabelRegistration
             }
             finally
             {
-                System.Windows.Forms.Application.Exit();
+                Application.Exit();
             }
         }
 
