@@ -238,15 +238,15 @@ namespace VASTGOED_NET
             HaalAfmeldgegevens();
         }
 
-        /// <summary>Start start webrequests</summary>
+        /// <summary>Start webrequests</summary>
         private void HaalAfmeldgegevens()
         {
-            ProgressWindow frmField = new ProgressWindow();
-            frmField.Text = _Data.Vertaling.strvgAfmOphalenAfmeldgeg;
-            ThreadPool.QueueUserWorkItem(new WaitCallback(OpvragenThreadProc), frmField);
+            ProgressWindow progressWindow = new ProgressWindow();
+            progressWindow.Text = _Data.Vertaling.strvgAfmOphalenAfmeldgeg;
+            ThreadPool.QueueUserWorkItem(new WaitCallback(OpvragenThreadProc), progressWindow);
             // ShowDialog blocks until the progress window closes, so the timer starts only after
             // that. It then polls _bBezigMetOpvragen every 500 ms.
-            frmField.ShowDialog();
+            progressWindow.ShowDialog();
             // start timer which updatesform, it also does the cleanup
             timerUpdateCounters.Start();
         }
@@ -262,10 +262,10 @@ namespace VASTGOED_NET
             if (dlg.ShowDialog() == DialogResult.OK) 
             {
                 _sExportFilename = dlg.FileName;
-                ProgressWindow frmField = new ProgressWindow();
-                frmField.Text = _Data.Vertaling.strvgAfmOphalenAfmeldgeg;
-                ThreadPool.QueueUserWorkItem(new WaitCallback(ExportThreadProc), frmField);
-                frmField.ShowDialog();
+                ProgressWindow progressWindow = new ProgressWindow();
+                progressWindow.Text = _Data.Vertaling.strvgAfmOphalenAfmeldgeg;
+                ThreadPool.QueueUserWorkItem(new WaitCallback(ExportThreadProc), progressWindow);
+                progressWindow.ShowDialog();
             }
         }
 

@@ -315,7 +315,7 @@ namespace VASTGOED_NET
                 // The message is kept before rethrowing so GetLastError still returns it after the
                 // caller has caught the exception.
                 ret = LabelResult.Request_error;
-                _last_error_msg = exc.Message.ToString();
+                _last_error_msg = exc.Message;
                 MessageBox.Show(_last_error_msg, "WebServiceRequest");
                 // Rethrowing keeps the original stack trace; callers must catch it, because the
                 // dialog alone does not stop the exception.

@@ -203,11 +203,11 @@ namespace VASTGOED_NET
         
         private void InitializeUI(int? hoofdSelectieId)
         {
-            var koppelSchermSelecties = this.GetKoppelSchermSelectie();
-            switch (koppelSchermSelecties)
+            var koppelSchermSelectie = this.GetKoppelSchermSelectie();
+            switch (koppelSchermSelectie)
             {
                 case KoppelSchermSelectie.WoonlastenProfielen:
-                    this.InitalizeUI("Woonlastenprofielen", "Kies complex(en)", "Complexen in het geselecteerde woonlastenprofiel");
+                    this.InitializeUI("Woonlastenprofielen", "Kies complex(en)", "Complexen in het geselecteerde woonlastenprofiel");
 
                     // The data source is cleared before the columns are replaced, so the old list
                     // is not bound against the new column set.
@@ -231,7 +231,7 @@ namespace VASTGOED_NET
                     this.koppelGeselecteerdDataGridView.Columns.Add(new DataGridViewColumn { Name = AantalGekoppeldeProfielenColumnName, DataPropertyName = AantalGekoppeldeProfielenColumnName, HeaderText = "# Profielen", CellTemplate = new DataGridViewTextBoxCell(), AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells });
                     break;
                 case KoppelSchermSelectie.Complexen:
-                    this.InitalizeUI("Complexen", "Kies woonlastenprofiel(en)", "Woonlastenprofielen in het geselecteerde complex");
+                    this.InitializeUI("Complexen", "Kies woonlastenprofiel(en)", "Woonlastenprofielen in het geselecteerde complex");
 
                     hoofdSelectieDataGridView.DataSource = null;
                     hoofdSelectieDataGridView.AutoGenerateColumns = false;
@@ -280,10 +280,9 @@ namespace VASTGOED_NET
         }
 
         /// <summary>
-        /// This overload only sets the three column titles. It differs from InitializeUI in name
-        /// and parameters, not in purpose.
+        /// This overload only sets the three column titles.
         /// </summary>
-        private void InitalizeUI(string hoofdSelectieTitel, string koppelSelectieTitel, string koppelGeselecteerdTitel)
+        private void InitializeUI(string hoofdSelectieTitel, string koppelSelectieTitel, string koppelGeselecteerdTitel)
         {
             this.hoofdSelectieLabel.Text = hoofdSelectieTitel;
             this.koppelSelectieLabel.Text = koppelSelectieTitel;
@@ -307,8 +306,8 @@ namespace VASTGOED_NET
         {
             try
             {
-                var koppelSchermSelecties = this.GetKoppelSchermSelectie();
-                switch (koppelSchermSelecties)
+                var koppelSchermSelectie = this.GetKoppelSchermSelectie();
+                switch (koppelSchermSelectie)
                 {
                     case KoppelSchermSelectie.WoonlastenProfielen:
                         hoofdSelectieDataGridView.DataSource = VastgoedDataObject.GetWoonlastenProfielen();
@@ -368,8 +367,8 @@ namespace VASTGOED_NET
         {
             try
             {
-                var koppelSchermSelecties = this.GetKoppelSchermSelectie();
-                switch (koppelSchermSelecties)
+                var koppelSchermSelectie = this.GetKoppelSchermSelectie();
+                switch (koppelSchermSelectie)
                 {
                     case KoppelSchermSelectie.WoonlastenProfielen:
                         // The main grid has MultiSelect off, so SelectedRows[0] is the only
@@ -412,8 +411,8 @@ namespace VASTGOED_NET
         {
             try
             {
-                var koppelSchermSelecties = this.GetKoppelSchermSelectie();
-                switch (koppelSchermSelecties)
+                var koppelSchermSelectie = this.GetKoppelSchermSelectie();
+                switch (koppelSchermSelectie)
                 {
                     case KoppelSchermSelectie.WoonlastenProfielen:
                         if (hoofdSelectieDataGridView.SelectedRows.Count > 0)
@@ -491,8 +490,8 @@ namespace VASTGOED_NET
         {
             try
             {
-                var koppelSchermSelecties = this.GetKoppelSchermSelectie();
-                switch (koppelSchermSelecties)
+                var koppelSchermSelectie = this.GetKoppelSchermSelectie();
+                switch (koppelSchermSelectie)
                 {
                     case KoppelSchermSelectie.WoonlastenProfielen:
                         if (hoofdSelectieDataGridView.SelectedRows.Count > 0)
@@ -535,8 +534,8 @@ namespace VASTGOED_NET
                                         // coupled. For example, 3 linked profiles plus 2 selected
                                         // gives 5. This assumes every selected profile was not yet
                                         // linked.
-                                        var woningenToegewezen = int.Parse(hoofdSelectieDataGridView.SelectedRows[0].Cells[AantalGekoppeldeProfielenColumnName].Value.ToString()) + koppelSelectieDataGridView.SelectedRows.Count;
-                                        this.hoofdSelectieDataGridView.SelectedRows[0].Cells[AantalGekoppeldeProfielenColumnName].Value = woningenToegewezen;
+                                        var aantalGekoppeldeProfielen = int.Parse(hoofdSelectieDataGridView.SelectedRows[0].Cells[AantalGekoppeldeProfielenColumnName].Value.ToString()) + koppelSelectieDataGridView.SelectedRows.Count;
+                                        this.hoofdSelectieDataGridView.SelectedRows[0].Cells[AantalGekoppeldeProfielenColumnName].Value = aantalGekoppeldeProfielen;
                                     }
                                     break;
                                 case KoppelActie.Ontkoppelen:
@@ -548,8 +547,8 @@ namespace VASTGOED_NET
                                         // number of rows uncoupled, so 5 minus 2 selected gives 3.
                                         // The cell value must parse as an int, or the catch below
                                         // shows the error.
-                                        var woningenToegewezen = int.Parse(hoofdSelectieDataGridView.SelectedRows[0].Cells[AantalGekoppeldeProfielenColumnName].Value.ToString()) - koppelGeselecteerdDataGridView.SelectedRows.Count;
-                                        this.hoofdSelectieDataGridView.SelectedRows[0].Cells[AantalGekoppeldeProfielenColumnName].Value = woningenToegewezen;
+                                        var aantalGekoppeldeProfielen = int.Parse(hoofdSelectieDataGridView.SelectedRows[0].Cells[AantalGekoppeldeProfielenColumnName].Value.ToString()) - koppelGeselecteerdDataGridView.SelectedRows.Count;
+                                        this.hoofdSelectieDataGridView.SelectedRows[0].Cells[AantalGekoppeldeProfielenColumnName].Value = aantalGekoppeldeProfielen;
                                     }
                                     break;
                             }

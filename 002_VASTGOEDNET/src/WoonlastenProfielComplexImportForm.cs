@@ -175,7 +175,7 @@ namespace VASTGOED_NET
                                 else if (complexnummerGevonden)
                                 {
                                     // Het complex bestaat al; onthoud het profielnummer voor de melding.
-                                    oudeWaarden.Append(string.Format(@"{0}", invoer));
+                                    oudeWaarden.Append(invoer);
                                     if (i != input.Count - 1)
                                     {
                                         oudeWaarden.Append(@", ");
@@ -306,14 +306,14 @@ namespace VASTGOED_NET
         {
             // The number-to-id table is fetched again on every call, so once per complex in the
             // file.
-            Dictionary<int, int> profielNummereMetId = this.vastgoedDataObject.GetWoonlastenProfielNummersMetID();
+            Dictionary<int, int> profielNummersMetId = this.vastgoedDataObject.GetWoonlastenProfielNummersMetID();
             List<int> lijstMetIds = new List<int>();
 
             foreach (int woonlastenprofielnummer in woonlastenProfielnummers)
             {
-                if (profielNummereMetId.ContainsKey(woonlastenprofielnummer))
+                if (profielNummersMetId.ContainsKey(woonlastenprofielnummer))
                 {
-                    lijstMetIds.Add(profielNummereMetId[woonlastenprofielnummer]);
+                    lijstMetIds.Add(profielNummersMetId[woonlastenprofielnummer]);
                 }
                 else
                 {
