@@ -4,7 +4,6 @@ using System.Windows.Forms;
 namespace VASTGOED_NET {
 	public partial class WwsInputForm : Form {
 
-		// PLAATS: INIT
 		void InitTeksten ()
 		{
 			this.Text = _Data.Vertaling.strvgWwsTitleWindowText;

@@ -11,26 +11,26 @@ namespace VASTGOED_NET
     public partial class WwsInputForm : Form
 	{
         private void EnableDisablePunt1() {
-            var b = chPunt1Details.Checked;
-            lblUitlegPunt1.Visible = b;
-            edWWS1_Woonkamer.Enabled = b;
-            edWWS1_Keuken.Enabled = b;
-            edWWS1_Badkamer.Enabled = b;
-            edWWS1_Slaapkamer.Enabled = b;
-            edWWS1_Slaapkamer2.Enabled = b;
-            edWWS1_Slaapkamer3.Enabled = b;
-            edWWS1_Slaapkamer4.Enabled = b;
-            edWWS1_Zolderkamer.Enabled = b;
-            edWWS1_KamerOverig1.Enabled = b;
-            edWWS1_KamerOverig2.Enabled = b;
-            edWWS1_KamerOverig3.Enabled = b;
-            edWWS1_KamerOverig4.Enabled = b;
+            var bEnabled = chPunt1Details.Checked;
+            lblUitlegPunt1.Visible = bEnabled;
+            edWWS1_Woonkamer.Enabled = bEnabled;
+            edWWS1_Keuken.Enabled = bEnabled;
+            edWWS1_Badkamer.Enabled = bEnabled;
+            edWWS1_Slaapkamer.Enabled = bEnabled;
+            edWWS1_Slaapkamer2.Enabled = bEnabled;
+            edWWS1_Slaapkamer3.Enabled = bEnabled;
+            edWWS1_Slaapkamer4.Enabled = bEnabled;
+            edWWS1_Zolderkamer.Enabled = bEnabled;
+            edWWS1_KamerOverig1.Enabled = bEnabled;
+            edWWS1_KamerOverig2.Enabled = bEnabled;
+            edWWS1_KamerOverig3.Enabled = bEnabled;
+            edWWS1_KamerOverig4.Enabled = bEnabled;
             // With details on, the total is derived from the room areas, so it is read-only and
             // changes are pushed through TotaalPunten_Changed; with details off the user types it
             // and it is handled on Validated instead. Exactly one of the two handlers is attached
             // at a time.
-            edWWS1_TotaalPunten.ReadOnly = b;
-            if (b) {
+            edWWS1_TotaalPunten.ReadOnly = bEnabled;
+            if (bEnabled) {
                 // Removing a handler that is not attached is a no-op in .NET, so removing each
                 // handler before adding it keeps it attached once, however often this runs.
                 edWWS1_TotaalPunten.TextChanged -= TotaalPunten_Changed;
@@ -115,7 +115,7 @@ namespace VASTGOED_NET
         }
 
         private bool LeesWaardenPunt2() {
-            var b = true;
+            var bRet = true;
             try {
                 _wwsVelden.iWWS2_Details = chPunt2Details.Checked ? 1 : 0;
                 if (chPunt2Details.Checked) {
@@ -146,26 +146,26 @@ namespace VASTGOED_NET
                 _wwsVelden.dWWS2_Totaal = StringToDouble(edWWS2_Totaal.Text);
             }
             catch {
-                b = false;
+                bRet = false;
             }
-            return b;
+            return bRet;
         }
 
         private void EnableDisablePunt2() {
-            var b = chPunt2Details.Checked;
-            lblUitlegPunt2.Visible = b;
-            edWWS2_Kelder.Enabled = b;
-            edWWS2_Bijkeuken.Enabled = b;
-            edWWS2_Wasruimte.Enabled = b;
-            edWWS2_Bergruimte.Enabled = b;
-            edWWS2_Inbouwkasten.Enabled = b;
-            edWWS2_Garage.Enabled = b;
-            edWWS2_Zolder.Enabled = b;
-            edWWS2_Zoldertrap.Enabled = b;
-            edWWS2_TotOpp.Enabled = b;
-            edWWS2_SubTotPunten.Enabled = b;
-            edWWS2_Totaal.ReadOnly = b;
-            if (b) {
+            var bEnabled = chPunt2Details.Checked;
+            lblUitlegPunt2.Visible = bEnabled;
+            edWWS2_Kelder.Enabled = bEnabled;
+            edWWS2_Bijkeuken.Enabled = bEnabled;
+            edWWS2_Wasruimte.Enabled = bEnabled;
+            edWWS2_Bergruimte.Enabled = bEnabled;
+            edWWS2_Inbouwkasten.Enabled = bEnabled;
+            edWWS2_Garage.Enabled = bEnabled;
+            edWWS2_Zolder.Enabled = bEnabled;
+            edWWS2_Zoldertrap.Enabled = bEnabled;
+            edWWS2_TotOpp.Enabled = bEnabled;
+            edWWS2_SubTotPunten.Enabled = bEnabled;
+            edWWS2_Totaal.ReadOnly = bEnabled;
+            if (bEnabled) {
                 edWWS2_Totaal.TextChanged -= TotaalPunten_Changed;
                 edWWS2_Totaal.TextChanged += TotaalPunten_Changed;
                 edWWS2_Totaal.Validated -= TotaalPunten_Validated;
@@ -290,7 +290,7 @@ namespace VASTGOED_NET
         }
 
         private bool LeesWaardenPunt3() {
-            var b = true;
+            var bRet = true;
             try {
                 _wwsVelden.iWWS3_Details = chPunt3Details.Checked ? 1 : 0;
                 if (chPunt3Details.Checked) {
@@ -312,26 +312,26 @@ namespace VASTGOED_NET
                 _wwsVelden.dWWS3_TotaalNieuw = StringToDouble(edWWS3_TotaalNieuw.Text);
             }
             catch {
-                b = false;
+                bRet = false;
             }
-            return b;
+            return bRet;
         }
 
         private void EnableDisablePunt3() {
-            var b = chPunt3Details.Checked;
-            edWWS3_VerwarmdVertrek.Enabled = b;
-            edWWS3_VerwarmdVertrekPuntenOud.Enabled = b;
-            edWWS3_StadsVerwarming.Enabled = b;
-            edWWS3_StadsVerwarmingPunten.Enabled = b;
-            edWWS3_ThermoKranen.Enabled = b;
-            edWWS3_ThermoKranenPunten.Enabled = b;
-            edWWS3_Overig.Enabled = b;
-            edWWS3_OverigPuntenOud.Enabled = b;
-            cbWWS3_Ketel.Enabled = b;
-            edWWS3_KetelPunten.Enabled = b;
-            edWWS3_TotaalOud.ReadOnly = b;
-            edWWS3_TotaalNieuw.ReadOnly = b;
-            if (b) {
+            var bEnabled = chPunt3Details.Checked;
+            edWWS3_VerwarmdVertrek.Enabled = bEnabled;
+            edWWS3_VerwarmdVertrekPuntenOud.Enabled = bEnabled;
+            edWWS3_StadsVerwarming.Enabled = bEnabled;
+            edWWS3_StadsVerwarmingPunten.Enabled = bEnabled;
+            edWWS3_ThermoKranen.Enabled = bEnabled;
+            edWWS3_ThermoKranenPunten.Enabled = bEnabled;
+            edWWS3_Overig.Enabled = bEnabled;
+            edWWS3_OverigPuntenOud.Enabled = bEnabled;
+            cbWWS3_Ketel.Enabled = bEnabled;
+            edWWS3_KetelPunten.Enabled = bEnabled;
+            edWWS3_TotaalOud.ReadOnly = bEnabled;
+            edWWS3_TotaalNieuw.ReadOnly = bEnabled;
+            if (bEnabled) {
                 edWWS3_TotaalOud.TextChanged -= TotaalPunten_Changed;
                 edWWS3_TotaalOud.TextChanged += TotaalPunten_Changed;
                 edWWS3_TotaalOud.Validated -= TotaalPunten_Validated;
@@ -458,7 +458,7 @@ namespace VASTGOED_NET
         }
 
         private bool LeesWaardenPunt4() {
-            var b = true;
+            var bRet = true;
             try {
                 _wwsVelden.iWWS4_Details = chPunt4Details.Checked ? 1 : 0;
                 if (chPunt4Details.Checked) {
@@ -484,22 +484,22 @@ namespace VASTGOED_NET
                 _wwsVelden.dWWS4_TotaalNieuw = StringToDouble(edWWS4_TotaalNieuw.Text);
             }
             catch {
-                b = false;
+                bRet = false;
             }
-            return b;
+            return bRet;
         }
 
         private void EnableDisablePunt4() {
-            var b = chPunt4Details.Checked;
-            edWWS4_DubbelGlas.Enabled = b;
-            edWWS4_DubbelGlasPunten.Enabled = b;
-            edWWS4_AantalWoningen.Enabled = b;
-            chWWS4_Spouw.Enabled = b;
-            chWWS4_Vloer.Enabled = b;
-            chWWS4_Dak.Enabled = b;
-            chWWS4_Gevel.Enabled = b;
-            edWWS4_IsolatiePunten.Enabled = b;
-            if (b) {
+            var bEnabled = chPunt4Details.Checked;
+            edWWS4_DubbelGlas.Enabled = bEnabled;
+            edWWS4_DubbelGlasPunten.Enabled = bEnabled;
+            edWWS4_AantalWoningen.Enabled = bEnabled;
+            chWWS4_Spouw.Enabled = bEnabled;
+            chWWS4_Vloer.Enabled = bEnabled;
+            chWWS4_Dak.Enabled = bEnabled;
+            chWWS4_Gevel.Enabled = bEnabled;
+            edWWS4_IsolatiePunten.Enabled = bEnabled;
+            if (bEnabled) {
                 edWWS4_TotaalOud.TextChanged -= TotaalPunten_Changed;
                 edWWS4_TotaalOud.TextChanged += TotaalPunten_Changed;
                 edWWS4_TotaalOud.Validated -= TotaalPunten_Validated;
@@ -510,7 +510,7 @@ namespace VASTGOED_NET
                 edWWS4_TotaalOud.Validated += TotaalPunten_Validated;
             }
 
-            edWWS4_TotaalOud.ReadOnly = b;
+            edWWS4_TotaalOud.ReadOnly = bEnabled;
             // The new total is always computed from the label, so it stays read-only whatever the
             // details checkbox says.
             edWWS4_TotaalNieuw.ReadOnly = true;
@@ -607,7 +607,7 @@ namespace VASTGOED_NET
             var edControl = (TextBox)sender;
             // At least one dwelling is enforced, so zero or negative input becomes 1.
             var i = Max(1, StringToInt(edControl.Text));
-            edControl.Text = i.ToString("");
+            edControl.Text = i.ToString();
             HerberekenTotaalPunt4();
         }
 
@@ -650,7 +650,7 @@ namespace VASTGOED_NET
         }
 
         private bool LeesWaardenPunt5() {
-            var b = true;
+            var bRet = true;
             try {
                 _wwsVelden.iWWS5_Details = chPunt5Details.Checked ? 1 : 0;
                 if (chPunt5Details.Checked) {
@@ -665,18 +665,18 @@ namespace VASTGOED_NET
                 _wwsVelden.dWWS5_Totaal = StringToDouble(edWWS5_Totaal.Text);
             }
             catch {
-                b = false;
+                bRet = false;
             }
-            return b;
+            return bRet;
         }
 
         private void EnableDisablePunt5() {
-            var b = chPunt5Details.Checked;
-            cbWWS5_Aanrecht.Enabled = b;
-            edWWS5_AanrechtPunten.Enabled = b;
-            edWWS5_ExtraKwalPunten.Enabled = b;
-            edWWS5_Totaal.ReadOnly = b;
-            if (b) {
+            var bEnabled = chPunt5Details.Checked;
+            cbWWS5_Aanrecht.Enabled = bEnabled;
+            edWWS5_AanrechtPunten.Enabled = bEnabled;
+            edWWS5_ExtraKwalPunten.Enabled = bEnabled;
+            edWWS5_Totaal.ReadOnly = bEnabled;
+            if (bEnabled) {
                 edWWS5_Totaal.TextChanged -= TotaalPunten_Changed;
                 edWWS5_Totaal.TextChanged += TotaalPunten_Changed;
                 edWWS5_Totaal.Validated -= TotaalPunten_Validated;

@@ -35,7 +35,7 @@ namespace VASTGOED_NET
             edWWS6_BadDouche.Text = _wwsVelden.iWWS6_BadDouche.ToString();
             edWWS6_ExtraKwalPunten.Text = _wwsVelden.dWWS6_ExtraKwaliteit.ToString("N2");
             HerberekenTotaalPunt6();
-            chPunt6Details.Checked = (_wwsVelden.iWWS6_Details != 0) ? true : false;
+            chPunt6Details.Checked = (_wwsVelden.iWWS6_Details != 0);
             if (!chPunt6Details.Checked) edWWS6_Totaal.Text = _wwsVelden.dWWS6_Totaal.ToString("N2");
         }
 
@@ -255,30 +255,30 @@ namespace VASTGOED_NET
         private void VulBuitenruimteCombo()
         {
             cbWWS7_Opp.Items.Clear();
-            cbWWS7_Opp.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS7PrivateArea_25m, 2));
-            cbWWS7_Opp.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS7PrivateArea25_50m, 4));
-            cbWWS7_Opp.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS7PrivateArea50_75m, 6));
-            cbWWS7_Opp.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS7PrivateArea75_100m, 8));
-            cbWWS7_Opp.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS7PrivateArea100_m, 10));
-            cbWWS7_Opp.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS7CommonPrivateArea, 0));
+            cbWWS7_Opp.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS7PrivateArea_25m, 2));
+            cbWWS7_Opp.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS7PrivateArea25_50m, 4));
+            cbWWS7_Opp.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS7PrivateArea50_75m, 6));
+            cbWWS7_Opp.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS7PrivateArea75_100m, 8));
+            cbWWS7_Opp.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS7PrivateArea100_m, 10));
+            cbWWS7_Opp.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS7CommonPrivateArea, 0));
             cbWWS7_Opp.DisplayMember = "Omschrijving";
         }
 
         private void ToonWaardenPunt7()
         {
-            chWWS7_GeenBuiten.Checked = (_wwsVelden.iWWS7_GeenPriveBuiten != 0) ? true : false;
+            chWWS7_GeenBuiten.Checked = (_wwsVelden.iWWS7_GeenPriveBuiten != 0);
             // A stored index outside the list falls back to the first band.
             if (_wwsVelden.iWWS7_OppervlaktePriveBuiten < cbWWS7_Opp.Items.Count) cbWWS7_Opp.SelectedIndex = _wwsVelden.iWWS7_OppervlaktePriveBuiten; else cbWWS7_Opp.SelectedIndex = 0;
             // Only the 100 m²-plus band and the shared-space entry keep a typed area. Each has its
             // own stored field.
             if (cbWWS7_Opp.SelectedIndex == 4) edWWS7_Opp.Text = _wwsVelden.dWWS7_Oppervlakte100m2Plus.ToString("N2");
             else if (cbWWS7_Opp.SelectedIndex == 5) edWWS7_Opp.Text = _wwsVelden.dWWS7_OppervlakteGemBuitenRuimte.ToString("N2");
-            chWWS7_Carport.Checked = (_wwsVelden.iWWS7_Carport != 0) ? true : false;
+            chWWS7_Carport.Checked = (_wwsVelden.iWWS7_Carport != 0);
             edWWS7_AantalWoningen.Text = _wwsVelden.iWWS7_AantalWoningen.ToString();
             BerekenOppervlaktePuntenPunt7();
             // The checkbox is set after the detail values and the recalculation. If it is not in
             // detail mode, the calculated total is then overwritten with the stored manual total.
-            chPunt7Details.Checked = (_wwsVelden.iWWS7_Details != 0) ? true : false;
+            chPunt7Details.Checked = (_wwsVelden.iWWS7_Details != 0);
             if (!chPunt7Details.Checked) edWWS7_Totaal.Text = _wwsVelden.dWWS7_Totaal.ToString("N2");
         }
 
@@ -431,7 +431,7 @@ namespace VASTGOED_NET
             double dPunt = 0;
             if (cbWWS7_Opp.SelectedIndex >= 0)
             {
-                dPunt = ((WwsInputForm.WwsComboItem)cbWWS7_Opp.SelectedItem).Punten;
+                dPunt = ((WwsComboItem)cbWWS7_Opp.SelectedItem).Punten;
                 if (cbWWS7_Opp.SelectedIndex == 4)
                 {
                     // Two extra points for each full 25 m² above 100, counted after rounding to
@@ -503,7 +503,7 @@ namespace VASTGOED_NET
             // At least one household, so the shared-space points are always divided by a positive
             // count.
             int iVal = System.Math.Max(1, StringToInt(tb.Text));
-            tb.Text = iVal.ToString("");
+            tb.Text = iVal.ToString();
             BerekenOppervlaktePuntenPunt7();
         }
 
@@ -531,9 +531,9 @@ namespace VASTGOED_NET
         private void VulWoningTypeCombo()
         {
             cbWWS8_TypeWoning.Items.Clear();
-            cbWWS8_TypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseTypeSingle, 0));
-            cbWWS8_TypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseTypeMulti, 0));
-            cbWWS8_TypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseTypeDuplex, 0));
+            cbWWS8_TypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseTypeSingle, 0));
+            cbWWS8_TypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseTypeMulti, 0));
+            cbWWS8_TypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseTypeDuplex, 0));
 
             cbWWS8_TypeWoning.DisplayMember = "Omschrijving";
         }
@@ -551,29 +551,29 @@ namespace VASTGOED_NET
             switch (cbWWS8_TypeWoning.SelectedIndex)
             {
                 case 0:
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeSingleFree, 17));
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeSingleCorner, 15));
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeSingleMiddle, 12));
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeSingleEnd, 12));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeSingleFree, 17));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeSingleCorner, 15));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeSingleMiddle, 12));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeSingleEnd, 12));
                     if (_wwsVelden.iWWS8_SubTypeEengezinsWoning < cbWWS8_SubTypeWoning.Items.Count) cbWWS8_SubTypeWoning.SelectedIndex = _wwsVelden.iWWS8_SubTypeEengezinsWoning; else cbWWS8_SubTypeWoning.SelectedIndex = 0;
                     this.ttWwsToolTip.SetToolTip(this.cbWWS8_SubTypeWoning, _Data.Vertaling.strvgHouseValToolTipHouseSubTypeSingle);
                     break;
                 case 1:
                     // The order of these entries matters: WoningHeeftLift treats indexes 1 to 3 as
                     // the elevator variants.
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMultiGnd, 6));
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti1stElev, 5));
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti2ndElev, 4));
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti3rdElev, 4));
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti1stNoElev, 3));
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti2ndNoElev, 1));
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti3rdNoElev, 0));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMultiGnd, 6));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti1stElev, 5));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti2ndElev, 4));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti3rdElev, 4));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti1stNoElev, 3));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti2ndNoElev, 1));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeMulti3rdNoElev, 0));
                     if (_wwsVelden.iWWS8_SubTypeMeergezinsWoning < cbWWS8_SubTypeWoning.Items.Count) cbWWS8_SubTypeWoning.SelectedIndex = _wwsVelden.iWWS8_SubTypeMeergezinsWoning; else cbWWS8_SubTypeWoning.SelectedIndex = 0;
                     this.ttWwsToolTip.SetToolTip(this.cbWWS8_SubTypeWoning, "");
                     break;
                 case 2:
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeDuplexLower, 4));
-                    cbWWS8_SubTypeWoning.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeDuplexUpper, 1));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeDuplexLower, 4));
+                    cbWWS8_SubTypeWoning.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboWWS8HouseSubTypeDuplexUpper, 1));
                     if (_wwsVelden.iWWS8_SubTypeDuplexWoning < cbWWS8_SubTypeWoning.Items.Count) cbWWS8_SubTypeWoning.SelectedIndex = _wwsVelden.iWWS8_SubTypeDuplexWoning; else cbWWS8_SubTypeWoning.SelectedIndex = 0;
                     this.ttWwsToolTip.SetToolTip(this.cbWWS8_SubTypeWoning, "");
                     break;
@@ -584,15 +584,15 @@ namespace VASTGOED_NET
         private void VulEPAWoningTypeCombo() // Upon opening form
         {
             cbWWS8_TypeWoningEPA.Items.Clear();
-            cbWWS8_TypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseTypeTown, 0));
-            cbWWS8_TypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseTypeCorner, 0));
-            cbWWS8_TypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseTypeDetached, 0));
-            cbWWS8_TypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseTypeGalery, 0));
-            cbWWS8_TypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseTypePorch, 0));
-            cbWWS8_TypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseTypeMaisonette, 0));
-            cbWWS8_TypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseTypeFlat, 0));
-            cbWWS8_TypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseType2in1Hood, 0));
-            cbWWS8_TypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseTypeNotIndependant, 0));
+            cbWWS8_TypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseTypeTown, 0));
+            cbWWS8_TypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseTypeCorner, 0));
+            cbWWS8_TypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseTypeDetached, 0));
+            cbWWS8_TypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseTypeGalery, 0));
+            cbWWS8_TypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseTypePorch, 0));
+            cbWWS8_TypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseTypeMaisonette, 0));
+            cbWWS8_TypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseTypeFlat, 0));
+            cbWWS8_TypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseType2in1Hood, 0));
+            cbWWS8_TypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseTypeNotIndependant, 0));
 
             cbWWS8_TypeWoningEPA.DisplayMember = "Omschrijving";
         }
@@ -600,14 +600,14 @@ namespace VASTGOED_NET
         private void VulEPAWoningSubTypeCombo() // Upon opening form
         {
             cbWWS8_SubtypeWoningEPA.Items.Clear();
-            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeMidBetween, 0));
-            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeMidFloor, 0));
-            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeMidRoof, 0));
-            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeCornBetween, 0));
-            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeCornFloor, 0));
-            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeCornRoof, 0));
-            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeMidRoofFloor, 0));
-            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsInputForm.WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeCornRoofFloor, 0));
+            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeMidBetween, 0));
+            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeMidFloor, 0));
+            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeMidRoof, 0));
+            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeCornBetween, 0));
+            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeCornFloor, 0));
+            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeCornRoof, 0));
+            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeMidRoofFloor, 0));
+            cbWWS8_SubtypeWoningEPA.Items.Add(new WwsComboItem(_Data.Vertaling.strvgComboHouseSubTypeCornRoofFloor, 0));
 
             cbWWS8_SubtypeWoningEPA.DisplayMember = "Omschrijving";
         }
@@ -619,7 +619,7 @@ namespace VASTGOED_NET
         /// </summary>
         private void ToonWaardenPunt8()
         {
-            chPunt8Details.Checked = (_wwsVelden.iWWS8_Details != 0) ? true : false;
+            chPunt8Details.Checked = (_wwsVelden.iWWS8_Details != 0);
             cbWWS8_TypeWoningEPA.SelectedIndex = _wWoning.iWoningType;
             cbWWS8_SubtypeWoningEPA.SelectedIndex = _wWoning.iWoningSubtype;
             if (!chPunt8Details.Checked)
@@ -632,7 +632,7 @@ namespace VASTGOED_NET
             // A stored type outside the list falls back to single-family.
             if (_wwsVelden.iWWS8_TypeWoning < cbWWS8_TypeWoning.Items.Count) cbWWS8_TypeWoning.SelectedIndex = _wwsVelden.iWWS8_TypeWoning; else cbWWS8_TypeWoning.SelectedIndex = 0;
 
-            chWWS8_Lift.Checked = (_wwsVelden.iWWS8_SubTypeMeergezinLiftMax16 != 0) ? true : false;
+            chWWS8_Lift.Checked = (_wwsVelden.iWWS8_SubTypeMeergezinLiftMax16 != 0);
             HerberekenTotaalPunt8();
             if (!chPunt8Details.Checked) edWWS8_Totaal.Text = _wwsVelden.dWWS8_Totaal.ToString("N2");
         }

@@ -51,19 +51,19 @@ namespace VASTGOED_NET
         private void HerberekenTotaalPunt8()
         {
             // With no sub-type selected, the type points stay 0.00.
-            double p8 = 0.0;
-            double p8pt = 0.0;
+            double dTypePunten = 0.0;
+            double dTotaal = 0.0;
             if (cbWWS8_SubTypeWoning.SelectedIndex >= 0)
-                p8 = ((WwsComboItem) cbWWS8_SubTypeWoning.SelectedItem).Punten;
-            edWWS8_TypeWoningPunten.Text = p8.ToString("N2");
-            p8pt = p8pt + p8;
+                dTypePunten = ((WwsComboItem) cbWWS8_SubTypeWoning.SelectedItem).Punten;
+            edWWS8_TypeWoningPunten.Text = dTypePunten.ToString("N2");
+            dTotaal = dTotaal + dTypePunten;
             // Lift points count only when the home has a lift, even if the lift box still holds a
             // value. For example, 3.00 + 2.00 = 5.00.
             if (WoningHeeftLift())
             {
-                p8pt = p8pt + (StringToDouble(edWWS8_LiftPunten.Text));
+                dTotaal = dTotaal + (StringToDouble(edWWS8_LiftPunten.Text));
             }
-            edWWS8_Totaal.Text = p8pt.ToString("N2");
+            edWWS8_Totaal.Text = dTotaal.ToString("N2");
         }
 
         private void cbWWS8_WoningType_SelectedIndexChanged(object sender, EventArgs e)
@@ -80,26 +80,24 @@ namespace VASTGOED_NET
 
         private void chWWS8_Lift_CheckedChanged(object sender, EventArgs e)
         {
-            double p8l = 0.0;
+            double dLiftPunten = 0.0;
             if (chWWS8_Lift.Checked)
-                p8l = 2.0;
-            edWWS8_LiftPunten.Text = p8l.ToString("N2");
+                dLiftPunten = 2.0;
+            edWWS8_LiftPunten.Text = dLiftPunten.ToString("N2");
             HerberekenTotaalPunt8();
         }
 
         private void edWWS8_Totaal_Validated(object sender, EventArgs e)
         {
-            var oForm = (TextBox) sender;
-            double p8 = StringToDouble(oForm.Text);
+            var tb = (TextBox) sender;
+            double dWaarde = StringToDouble(tb.Text);
             // Only an upper bound is applied. For example, 20 becomes 17.00, while a negative
             // entry is kept.
-            p8 = Math.Min(17.0, p8);
-            oForm.Text = p8.ToString("N2");
+            dWaarde = Math.Min(17.0, dWaarde);
+            tb.Text = dWaarde.ToString("N2");
         }
 
-        /// <summary>
-        /// ///////////////////////////////////////////////////   PUNT 9   ///////////////////////////////////////////////////
-        /// </summary>
+        // Punt 9
 
         private void InitPunt9()
         {
@@ -113,7 +111,7 @@ namespace VASTGOED_NET
 
         private bool LeesWaardenPunt9()
         {
-            bool nOK = true;
+            bool bRet = true;
             try
             {
                 // If parsing throws, the stored value is left unchanged and false is returned.
@@ -121,23 +119,21 @@ namespace VASTGOED_NET
             }
             catch
             {
-                nOK = false;
+                bRet = false;
             }
-            return nOK;
+            return bRet;
         }
 
         private void edWWS9_Totaal_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            var oForm = (TextBox) sender;
-            double p9 = StringToDouble(oForm.Text);
+            var tb = (TextBox) sender;
+            double dWaarde = StringToDouble(tb.Text);
             // For example, 30 becomes 25.00. There is no lower bound.
-            p9 = Math.Min(25.0, p9);
-            oForm.Text = p9.ToString("N2");
+            dWaarde = Math.Min(25.0, dWaarde);
+            tb.Text = dWaarde.ToString("N2");
         }
 
-        /// <summary>
-        /// ///////////////////////////////////////////////////   PUNT 10   //////////////////////////////////////////////////
-        /// </summary>
+        // Punt 10
 
         private void InitPunt10()
         {
@@ -151,30 +147,28 @@ namespace VASTGOED_NET
 
         private bool LeesWaardenPunt10()
         {
-            bool nOK = true;
+            bool bRet = true;
             try
             {
                 _wwsVelden.dWWS10_Totaal = StringToDouble(edWWS10_Totaal.Text);
             }
             catch
             {
-                nOK = false;
+                bRet = false;
             }
-            return nOK;
+            return bRet;
         }
 
         private void edWWS10_Totaal_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            var oForm = (TextBox) sender;
-            double p10 = StringToDouble(oForm.Text);
+            var tb = (TextBox) sender;
+            double dWaarde = StringToDouble(tb.Text);
             // For example, 55 becomes 40.00. There is no lower bound.
-            p10 = Math.Min(40.0, p10);
-            oForm.Text = p10.ToString("N2");
+            dWaarde = Math.Min(40.0, dWaarde);
+            tb.Text = dWaarde.ToString("N2");
         }
 
-        /// <summary>
-        /// ///////////////////////////////////////////////////   EINDTOTAAL   ///////////////////////////////////////////////////
-        /// </summary>
+        // Eindtotaal
 
         private void HerberekenEindtotaal()
         {
@@ -259,13 +253,13 @@ namespace VASTGOED_NET
 
         private void InitPunt12()
         {
-            chWWS12_ServiceFlat.Checked = ((_wwsVelden.iWWS12_IsServiceFlat != 0));
+            chWWS12_ServiceFlat.Checked = (_wwsVelden.iWWS12_IsServiceFlat != 0);
             edWWS12_TotaalOud.TextChanged += TotaalPunten_Changed;
         }
 
         private bool LeesWaardenPunt12()
         {
-            bool nOK = true;
+            bool bRet = true;
             try
             {
                 // The flag is stored before the total is read, so it is kept even when reading the
@@ -275,20 +269,20 @@ namespace VASTGOED_NET
             }
             catch
             {
-                nOK = false;
+                bRet = false;
             }
-            return nOK;
+            return bRet;
         }
 
         private void HerberekenTotaalPunt12()
         {
-            double dTravail = StringToDouble(edWWS12_Totaal11Oud.Text);
+            double dPunten = StringToDouble(edWWS12_Totaal11Oud.Text);
             // A service flat multiplies the points by 1.35. For example, 100.00 becomes 135.00.
-            if (chWWS12_ServiceFlat.Checked) dTravail *= 1.35;
-            edWWS12_TotaalOud.Text = dTravail.ToString("N2");
-            dTravail = StringToDouble(edWWS12_Totaal11Nieuw.Text);
-            if (chWWS12_ServiceFlat.Checked) dTravail *= 1.35;
-            edWWS12_TotaalNieuw.Text = dTravail.ToString("N2");
+            if (chWWS12_ServiceFlat.Checked) dPunten *= 1.35;
+            edWWS12_TotaalOud.Text = dPunten.ToString("N2");
+            dPunten = StringToDouble(edWWS12_Totaal11Nieuw.Text);
+            if (chWWS12_ServiceFlat.Checked) dPunten *= 1.35;
+            edWWS12_TotaalNieuw.Text = dPunten.ToString("N2");
 
             // The uncorrected totals are shown only when the factor applies, because otherwise
             // they equal the result.
@@ -307,15 +301,15 @@ namespace VASTGOED_NET
         {
             // Math.Round rounds halves to even by default, so 134.5 gives 134 and 135.5 gives 136.
             // Max rent is looked up on whole points only.
-            double takenVan = Math.Round(StringToDouble(edWWS12_TotaalOud.Text), 0); // afronden op 0 decimalen
-            edTotPuntenOud.Text = takenVan.ToString();
+            double dPunten = Math.Round(StringToDouble(edWWS12_TotaalOud.Text), 0); // afronden op 0 decimalen
+            edTotPuntenOud.Text = dPunten.ToString();
             edAlgPuntenOud.Text = edTotPuntenOud.Text;
-            edTotMaxHuurOud.Text = _Data.BepaalMaxHuur(takenVan, cbAlgMonument.SelectedIndex).ToString("N2");
+            edTotMaxHuurOud.Text = _Data.BepaalMaxHuur(dPunten, cbAlgMonument.SelectedIndex).ToString("N2");
             edAlgOudMaxHuur.Text = edTotMaxHuurOud.Text;
-            takenVan = Math.Round(StringToDouble(edWWS12_TotaalNieuw.Text), 0); // afronden op 0 decimalen
-            edTotPuntenNieuw.Text = takenVan.ToString();
+            dPunten = Math.Round(StringToDouble(edWWS12_TotaalNieuw.Text), 0); // afronden op 0 decimalen
+            edTotPuntenNieuw.Text = dPunten.ToString();
             edAlgPuntenNieuw.Text = edTotPuntenNieuw.Text;
-            double dMaxHuurNieuw = _Data.BepaalMaxHuur(takenVan, cbAlgMonument.SelectedIndex);
+            double dMaxHuurNieuw = _Data.BepaalMaxHuur(dPunten, cbAlgMonument.SelectedIndex);
             edTotMaxHuurNieuw.Text = dMaxHuurNieuw.ToString("N2");
             // Max huur op basis van nieuwe punten is altijd leidend
             edAlgNieuwMaxHuur.Text = edTotMaxHuurNieuw.Text;
@@ -334,9 +328,9 @@ namespace VASTGOED_NET
 
         private void TotaalPunten_Validated(object sender, EventArgs e)
         {
-            var oForm = (TextBox) sender;
-            double dTravail = StringToDouble(oForm.Text);
-            oForm.Text = dTravail.ToString("N2");
+            var tb = (TextBox) sender;
+            double dWaarde = StringToDouble(tb.Text);
+            tb.Text = dWaarde.ToString("N2");
             HerberekenEindtotaal();
         }
 

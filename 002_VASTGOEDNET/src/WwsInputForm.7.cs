@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using RestSharp;
-using System.Data;
-using Newtonsoft.Json;
 
 namespace VASTGOED_NET {
     public partial class WwsInputForm : System.Windows.Forms.Form

@@ -566,12 +566,9 @@ namespace VASTGOED_NET
         // ----------------
         private bool GegevensOpslaan()
         {
-            // The starting value is overwritten at once by LeesWaardenPunt0.
-            bool ok = true;
-
             // wws onderdelen uitlezen
             // -----------------------
-            ok = LeesWaardenPunt0();
+            bool ok = LeesWaardenPunt0();
             // A status at index 3 is saved only after the user confirms it. Answering No makes the
             // whole save fail before any other section is read. The same string is used as both
             // the message text and the title.
