@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds Backend.sln and runs every test under Mono, on a virtual display, with a MariaDB
-# database on 127.0.0.1:3307 that holds the schema of 002_VASTGOEDNET.
+# database on 127.0.0.1:3307 that holds the schema of VASTGOED_NET.
 # Installs what is missing first (Debian packages), and stops what it started.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -20,7 +20,7 @@ display=:$((100 + RANDOM % 100))
 Xvfb "$display" -screen 0 1280x1024x24 -nolisten tcp >"$work/xvfb.log" 2>&1 &
 xvfb=$!
 trap 'kill $xvfb 2>/dev/null; [ -f "$work/db/pid" ] && kill "$(cat "$work/db/pid")"; rm -rf "$work"' EXIT
-bash 002_VASTGOEDNET/sql/mariadb.sh "$work/db"
+bash VASTGOED_NET/sql/mariadb.sh "$work/db"
 
 export DISPLAY=$display LANG=nl_NL.UTF-8 XDG_DATA_HOME=$work/data
 dotnet build Backend.sln -nologo -v q
