@@ -15,6 +15,8 @@ if [ ${#need[@]} -gt 0 ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
 fi
 
+# No build node or compiler server outlives the run; a test that hangs ends the run (red) and is named.
+export MSBUILDDISABLENODEREUSE=1 DOTNET_CLI_USE_MSBUILD_SERVER=0 UseSharedCompilation=false
 work=$(mktemp -d)
 display=:$((100 + RANDOM % 100))
 Xvfb "$display" -screen 0 1280x1024x24 -nolisten tcp >"$work/xvfb.log" 2>&1 &
@@ -24,4 +26,4 @@ bash VASTGOED_NET/sql/mariadb.sh "$work/db"
 
 export DISPLAY=$display LANG=nl_NL.UTF-8 XDG_DATA_HOME=$work/data
 dotnet build Backend.sln -nologo -v q
-dotnet test Backend.sln --no-build -nologo
+dotnet test Backend.sln --no-build -nologo --blame-hang-timeout 5min --blame-hang-dump-type none

@@ -20,6 +20,7 @@ namespace Backend.Tests.EnergyLabelRegistration
             File.WriteAllText(Path.Combine(xmlFolder, "b.xml"), "<b/>");
 
             var first = Desktop.Start(Exe, "-d " + xmlFolder + " -p Epa", dataHome);
+            var second = first;
             try
             {
                 Assert.Single(Desktop.WaitForWindows(MainWindow));
@@ -28,7 +29,7 @@ namespace Backend.Tests.EnergyLabelRegistration
                 Assert.Contains("<value>Epa</value>", userConfig);
 
                 // A second start hands over to the first and opens no window of its own.
-                var second = Desktop.Start(Exe, "-d " + xmlFolder + " -p Epa", dataHome);
+                second = Desktop.Start(Exe, "-d " + xmlFolder + " -p Epa", dataHome);
                 Assert.True(second.WaitForExit(30000));
                 Assert.Equal(0, second.ExitCode);
                 Assert.Single(Desktop.WaitForWindows(MainWindow));
@@ -37,6 +38,7 @@ namespace Backend.Tests.EnergyLabelRegistration
             finally
             {
                 Desktop.Stop(first);
+                Desktop.Stop(second);
             }
         }
 
